@@ -42,7 +42,7 @@ public class GameTests
     [Fact]
     public void MovingToAViewShowsOnlyItsItemsRecordsItAndPlaysItsSound()
     {
-        MouseLook look = Click("Delete");
+        MouseLook look = Scene.Load();
         string sound = Output(() => look.gameObject.SendMessage("b"));
         Assert.Equal("camera (-1000, 0, 0), Stage 2, shown: a5 PhoneIUmage Background", Scene.Describe(look));
         Assert.Equal("sound: ashioto" + Environment.NewLine, sound);
