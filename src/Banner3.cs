@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class Banner3 : MonoBehaviour
 {
+    private GoogleMobileAds.Api.BannerView bannerView;
+
     void Start()
     {
         RequestBanner();
@@ -16,12 +18,18 @@ public class Banner3 : MonoBehaviour
         // 広告ユニットIDを指定.
         string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
         // バナーの大きさを指定.
-        GoogleMobileAds.Api.BannerView bannerView =
+        bannerView =
               new GoogleMobileAds.Api.BannerView(adUnitId, GoogleMobileAds.Api.AdSize.Banner,
                                                  GoogleMobileAds.Api.AdPosition.Top);
 
         // 広告を読み込む.
         GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
         bannerView.LoadAd(request);
+    }
+
+    // The banner is native and outlives the scene unless destroyed with it.
+    void OnDestroy()
+    {
+        bannerView.Destroy();
     }
 }

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public class BannerAds2 : MonoBehaviour
 {
+    private GoogleMobileAds.Api.BannerView bannerView;
+
     void Start()
     {
         RequestBanner();
@@ -15,12 +17,18 @@ public class BannerAds2 : MonoBehaviour
         // 広告ユニットIDを指定.
         string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/YYYYYYYYYY";
         // バナーの大きさを指定.
-        GoogleMobileAds.Api.BannerView bannerView =
+        bannerView =
               new GoogleMobileAds.Api.BannerView(adUnitId, GoogleMobileAds.Api.AdSize.Banner,
                                                  GoogleMobileAds.Api.AdPosition.Bottom);
 
         // 広告を読み込む.
         GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
         bannerView.LoadAd(request);
+    }
+
+    // The banner is native and outlives the scene unless destroyed with it.
+    void OnDestroy()
+    {
+        bannerView.Destroy();
     }
 }

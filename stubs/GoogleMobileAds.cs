@@ -1,5 +1,6 @@
 // Stand-in for the Google Mobile Ads SDK: not the SDK, only what Banner3 and BannerAds2 call. It
-// reaches no network; loading a banner writes one line saying which banner would show where.
+// reaches no network; loading a banner writes one line saying which banner would show where, and
+// destroying it one line more.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -55,6 +56,11 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request)
         {
             Console.WriteLine("banner " + adUnitId + " (" + size + ") at " + position);
+        }
+
+        public void Destroy()
+        {
+            Console.WriteLine("banner " + adUnitId + " destroyed");
         }
     }
 }

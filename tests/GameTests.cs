@@ -32,11 +32,16 @@ public class GameTests
         return look;
     }
 
-    static string StartAlone<T>() where T : Component, new()
+    // Starts the script, then destroys it as the engine does when its scene closes.
+    static string StartAndDestroyAlone<T>() where T : Component, new()
     {
         GameObject holder = new GameObject(typeof(T).Name);
         holder.AddComponent<T>();
-        return Output(() => holder.SendMessage("Start"));
+        return Output(() =>
+        {
+            holder.SendMessage("Start");
+            holder.SendMessage("OnDestroy");
+        });
     }
 
     [Fact]
@@ -81,16 +86,18 @@ public class GameTests
     }
 
     [Fact]
-    public void Banner3LoadsOneBannerAtTheTop()
+    public void Banner3LoadsOneBannerAtTheTopAndDestroysItWithTheScene()
     {
-        Assert.Equal("banner ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX (320x50) at Top" + Environment.NewLine,
-            StartAlone<Banner3>());
+        Assert.Equal("banner ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX (320x50) at Top" + Environment.NewLine
+            + "banner ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX destroyed" + Environment.NewLine,
+            StartAndDestroyAlone<Banner3>());
     }
 
     [Fact]
-    public void BannerAds2LoadsOneBannerAtTheBottom()
+    public void BannerAds2LoadsOneBannerAtTheBottomAndDestroysItWithTheScene()
     {
-        Assert.Equal("banner ca-app-pub-XXXXXXXXXXXXXXXX/YYYYYYYYYY (320x50) at Bottom" + Environment.NewLine,
-            StartAlone<BannerAds2>());
+        Assert.Equal("banner ca-app-pub-XXXXXXXXXXXXXXXX/YYYYYYYYYY (320x50) at Bottom" + Environment.NewLine
+            + "banner ca-app-pub-XXXXXXXXXXXXXXXX/YYYYYYYYYY destroyed" + Environment.NewLine,
+            StartAndDestroyAlone<BannerAds2>());
     }
 }
